@@ -11,20 +11,26 @@ using Xunit;
 
 namespace LangFlash.Tests
 {
-    public class AppFormsTests
+    public class AppFormsTests : IDisposable
     {
         const string runKeyName = @"Software\Microsoft\Windows\CurrentVersion\Run";
         const string runValueName = @"Sample Vendor's LangFlash";
+        readonly string home = Path.Combine(Path.GetTempPath(), "LangFlash.Tests." + Guid.NewGuid().ToString("N"));
         readonly string settingsFile;
 
         public AppFormsTests()
         {
             // Under Mono the local application data folder follows XDG_DATA_HOME.
-            string home = Path.Combine(Path.GetTempPath(), "LangFlash.Tests." + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
             settingsFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Sample Vendor", "LangFlash", "settings.xml");
             // Windows always has the Run key; Mono's registry starts without it.
             Registry.CurrentUser.CreateSubKey(runKeyName).Close();
+        }
+
+        public void Dispose()
+        {
+            if (Directory.Exists(home))
+                Directory.Delete(home, true);
         }
 
         static object RunValue()
