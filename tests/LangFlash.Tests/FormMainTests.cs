@@ -32,17 +32,25 @@ namespace LangFlash.Tests
             File.Delete(foregroundFile);
         }
 
+        /// <summary>Runs the message loop while the flash's visibility is as given, at most the
+        /// time given; returns the milliseconds it ran.</summary>
+        static long PumpWhileFlashVisible(bool visible, int milliseconds)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (AppForms.Flash.Visible == visible && watch.ElapsedMilliseconds < milliseconds)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            return watch.ElapsedMilliseconds;
+        }
+
         /// <summary>Brings the window to the foreground; returns the text flashed, or null.</summary>
         string SwitchTo(int window, string layout)
         {
             AppForms.Flash.Hide();
             File.WriteAllText(foregroundFile, window + " " + layout);
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!AppForms.Flash.Visible && watch.ElapsedMilliseconds < 1000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            PumpWhileFlashVisible(false, 1000);
             return AppForms.Flash.Visible ? AppForms.Flash.Text : null;
         }
 
@@ -68,13 +76,7 @@ namespace LangFlash.Tests
         {
             AppForms.Flash.Flash(text);
             size = AppForms.Flash.Size;
-            Stopwatch watch = Stopwatch.StartNew();
-            while (AppForms.Flash.Visible && watch.ElapsedMilliseconds < 5000)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            return watch.ElapsedMilliseconds;
+            return PumpWhileFlashVisible(true, 5000);
         }
 
         [Fact]
