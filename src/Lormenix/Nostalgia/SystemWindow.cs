@@ -83,8 +83,8 @@ namespace Lormenix.Nostalgia
 		
 		public uint ResourceID {
 			get {
-				if (Valid() && Text.Length > 1 && Text[0] == 0xFF) {
-					return ((uint)Text[0]+(uint)Text[1])>>16;
+				if (Valid() && Text.Length > 1 && Text[0] == 0xFFFF) {
+					return (uint)Text[1];
 				}
 				return 0;
 			}

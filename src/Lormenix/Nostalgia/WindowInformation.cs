@@ -42,7 +42,7 @@ namespace Lormenix.Nostalgia
 			search = search.ToUpper();
 			if (value != null) value = value.ToUpper();
 			if (SearchExact) return search == value;
-			return value.IndexOf(search) > -1;
+			return value != null && value.IndexOf(search) > -1;
 		}
 		
 		private void AddWindow(IntPtr handle) {
