@@ -47,7 +47,6 @@ namespace Lormenix.Nostalgia
 		
 		private void AddWindow(IntPtr handle) {
 			SystemWindow wnd = new SystemWindow(handle);
-			SystemWindow win = wnd;
 			
 			// A null class or text, or WindowKind.Undefined, leaves that criterion out, so the
 			// window matches.
@@ -57,7 +56,7 @@ namespace Lormenix.Nostalgia
 					SearchClass == null || CompareText(SearchClass, wnd.ClassName)
 				)
 				&& (SearchText == null || CompareText(SearchText, wnd.Text));
-			WindowAllowEventArgs e = new WindowAllowEventArgs(win, match);
+			WindowAllowEventArgs e = new WindowAllowEventArgs(wnd, match);
 			// Handlers see every enumerated window, matched or not, and decide the final Allow.
 			OnAdding(e);
 			if (e.Allow) {
