@@ -84,7 +84,7 @@ namespace Lormenix.Nostalgia
 		public uint ResourceID {
 			get {
 				if (Valid() && Text.Length > 1 && Text[0] == 0xFFFF) {
-					return (uint)Text[1];
+					return Text[1];
 				}
 				return 0;
 			}
@@ -170,12 +170,12 @@ namespace Lormenix.Nostalgia
 			}
 			set {
 				if (Valid() && StayOnTop != value) {
-					int handle;
+					int insertAfter;
 					// Moves the window into or out of the topmost band. The flags keep its current
 					// size and position, so only the z-order changes.
-					if (value) handle = -1;
-					else handle = -2;
-					Win32.SetWindowPos(Handle, new IntPtr(handle), 0, 0, 0, 0, 0x0001 | 0x0002);
+					if (value) insertAfter = -1;
+					else insertAfter = -2;
+					Win32.SetWindowPos(Handle, new IntPtr(insertAfter), 0, 0, 0, 0, 0x0001 | 0x0002);
 				}
 			}
 		}
@@ -204,8 +204,8 @@ namespace Lormenix.Nostalgia
 				if (Valid()) {
 					// GetWindowThreadProcessId returns the thread id; the process id comes back
 					// through the out parameter.
-					uint ProcessID;
-					return Win32.GetWindowThreadProcessId(Handle, out ProcessID);
+					uint processId;
+					return Win32.GetWindowThreadProcessId(Handle, out processId);
 				}
 				return 0;
 			}
